@@ -589,5 +589,79 @@ namespace WelraVan
 			Finalize();
 			GC.SuppressFinalize(this);
 		}
+
+		/// <summary>
+		/// Unadvises every sink still listed and releases the connection point; nothing when no
+		/// handler was ever added. As a finalizer it lets no exception out.
+		/// </summary>
+		public void Finalize()
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint == null)
+				{
+					return;
+				}
+				foreach (__xnDialogs_SinkHelper __xnDialogs_SinkHelper in m_aEventSinkHelpers)
+				{
+					m_ConnectionPoint.Unadvise(__xnDialogs_SinkHelper.m_dwCookie);
+				}
+				Marshal.ReleaseComObject(m_ConnectionPoint);
+			}
+			catch (Exception)
+			{
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		/// <summary>
+		/// The event interface's add and remove, each handed to the add_ and remove_ method of its
+		/// event.
+		/// </summary>
+		event __xnDialogs_WMCommandEventHandler __xnDialogs_Event.WMCommand
+		{
+			add { add_WMCommand(value); }
+			remove { remove_WMCommand(value); }
+		}
+
+		event __xnDialogs_InitDialogEventHandler __xnDialogs_Event.InitDialog
+		{
+			add { add_InitDialog(value); }
+			remove { remove_InitDialog(value); }
+		}
+
+		event __xnDialogs_FileChangeEventHandler __xnDialogs_Event.FileChange
+		{
+			add { add_FileChange(value); }
+			remove { remove_FileChange(value); }
+		}
+
+		event __xnDialogs_FolderChangeEventHandler __xnDialogs_Event.FolderChange
+		{
+			add { add_FolderChange(value); }
+			remove { remove_FolderChange(value); }
+		}
+
+		event __xnDialogs_DialogOKEventHandler __xnDialogs_Event.DialogOK
+		{
+			add { add_DialogOK(value); }
+			remove { remove_DialogOK(value); }
+		}
+
+		event __xnDialogs_TypeChangeEventHandler __xnDialogs_Event.TypeChange
+		{
+			add { add_TypeChange(value); }
+			remove { remove_TypeChange(value); }
+		}
+
+		event __xnDialogs_DialogCloseEventHandler __xnDialogs_Event.DialogClose
+		{
+			add { add_DialogClose(value); }
+			remove { remove_DialogClose(value); }
+		}
 	}
 }

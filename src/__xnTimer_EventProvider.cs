@@ -130,5 +130,43 @@ namespace WelraVan
 			Finalize();
 			GC.SuppressFinalize(this);
 		}
+
+		/// <summary>
+		/// Unadvises every sink still listed and releases the connection point; nothing when no
+		/// handler was ever added. As a finalizer it lets no exception out.
+		/// </summary>
+		public void Finalize()
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint == null)
+				{
+					return;
+				}
+				foreach (__xnTimer_SinkHelper __xnTimer_SinkHelper in m_aEventSinkHelpers)
+				{
+					m_ConnectionPoint.Unadvise(__xnTimer_SinkHelper.m_dwCookie);
+				}
+				Marshal.ReleaseComObject(m_ConnectionPoint);
+			}
+			catch (Exception)
+			{
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		/// <summary>
+		/// The event interface's add and remove, each handed to the add_ and remove_ method of its
+		/// event.
+		/// </summary>
+		event __xnTimer_OnTimerEventHandler __xnTimer_Event.OnTimer
+		{
+			add { add_OnTimer(value); }
+			remove { remove_OnTimer(value); }
+		}
 	}
 }
